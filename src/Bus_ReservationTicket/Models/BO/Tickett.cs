@@ -1,0 +1,8 @@
+using System.Web;
+
+namespace Bus_Reservation_System.Models.BO
+{
+    public class Tickett
+    {
+    }
+}
