@@ -1,0 +1,1 @@
+<%@ Application Inherits="Bus_Reservation_System.MvcApplication" %>
