@@ -15,7 +15,7 @@ namespace Bus_Reservation_System.Controllers
             if (ModelState.IsValid)
             {
                 Session["login"] = name;
-                Session["name"] = password;
+                Session["name"] = name;
             }
 
             return RedirectToAction("Home", "Home");
